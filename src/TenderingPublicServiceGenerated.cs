@@ -19,7 +19,7 @@ namespace AlneDex.Community.PublicServices.Implementation.Tendering
         ConcurrencyMode = ConcurrencyMode.Multiple,
         InstanceContextMode = InstanceContextMode.Single
     )]
-    public abstract class TenderingPublicServiceGenerated : ServiceImplementationBase
+    public abstract class TenderingPublicServiceGenerated : ServiceImplementationBase, ITenderingPublicService
     {
 
         /// <summary>
