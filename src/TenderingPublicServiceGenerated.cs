@@ -53,9 +53,7 @@ namespace AlneDex.Community.PublicServices.Implementation.Tendering
                 response = client.GetAllContractsForCompany( request );                      
             }
              
-            // The response already has this type, so the cast only passes the back-end result
-            // through, null included.
-            return ( response ) as global::AlneDex.Services.Community.Contracts.Tendering.GetAllContractsForCompanyResponseMessage;
+            return response;
  
         }
 
@@ -84,7 +82,7 @@ namespace AlneDex.Community.PublicServices.Implementation.Tendering
                 response = client.UpdateContractNoticeSearchParameters( request );                      
             }
              
-            return ( response ) as global::AlneDex.Services.Community.Contracts.Tendering.UpdateContractNoticeSearchParametersResponseMessage;
+            return response;
  
         }
 
@@ -113,7 +111,7 @@ namespace AlneDex.Community.PublicServices.Implementation.Tendering
                 response = client.UpdateContractNoticeState( request );                      
             }
              
-            return ( response ) as global::AlneDex.Services.Community.Contracts.Tendering.UpdateContractNoticeStateResponseMessage;
+            return response;
  
         }
 
@@ -141,7 +139,7 @@ namespace AlneDex.Community.PublicServices.Implementation.Tendering
                 response = client.UpdateContractNoticeAcquisitionFromAPP( request );                      
             }
              
-            return ( response ) as global::AlneDex.Services.Community.Contracts.Tendering.UpdateContractNoticeAcquisitionFromAPPResponseMessage;
+            return response;
  
         }
 
@@ -170,7 +168,7 @@ namespace AlneDex.Community.PublicServices.Implementation.Tendering
                 response = client.UpdateAwardDetailFinalReportSentDate( request );                      
             }
              
-            return ( response ) as global::AlneDex.Services.Community.Contracts.Tendering.UpdateAwardDetailFinalReportSentDateResponseMessage;
+            return response;
  
         }
 
@@ -199,7 +197,7 @@ namespace AlneDex.Community.PublicServices.Implementation.Tendering
                 response = client.GetProcedureLabels( request );                      
             }
              
-            return ( response ) as global::AlneDex.Services.Community.Contracts.Tendering.GetProcedureLabelsResponseMessage;
+            return response;
  
         }
 
@@ -227,7 +225,7 @@ namespace AlneDex.Community.PublicServices.Implementation.Tendering
                 response = client.UpdateContractNoticeAPPId( request );                      
             }
              
-            return ( response ) as global::AlneDex.Services.Community.Contracts.Tendering.UpdateContractNoticeAPPIdResponseMessage;
+            return response;
  
         }
 
@@ -256,7 +254,7 @@ namespace AlneDex.Community.PublicServices.Implementation.Tendering
                 response = client.ContractNoticeGetAllContractsForCompany( request );                      
             }
              
-            return ( response ) as global::AlneDex.Services.Community.Contracts.Tendering.ContractNoticeGetAllContractsForCompanyResponseMessage;
+            return response;
  
         }
 
@@ -285,7 +283,7 @@ namespace AlneDex.Community.PublicServices.Implementation.Tendering
                 response = client.UpdateContractNoticeDueDateForReceivingObjections( request );                      
             }
              
-            return ( response ) as global::AlneDex.Services.Community.Contracts.Tendering.UpdateContractNoticeDueDateForReceivingObjectionsResponseMessage;
+            return response;
  
         }
 
@@ -313,7 +311,7 @@ namespace AlneDex.Community.PublicServices.Implementation.Tendering
                 response = client.GetContractNoticeInfoByPPI( request );                      
             }
              
-            return ( response ) as global::AlneDex.Services.Community.Contracts.Tendering.GetContractNoticeInfoByPPIResponseMessage;
+            return response;
  
         }
     }
